@@ -31,6 +31,11 @@ internal sealed class _SmallBasicProgram
         }
     }
 
+    static void Main()
+    {
+        _Main();
+    }
+
     public _SmallBasicProgram()
     {
     }
