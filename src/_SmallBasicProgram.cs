@@ -6,7 +6,7 @@ internal sealed class _SmallBasicProgram
     /// Holds the last line typed; kept as a static field so it survives each loop pass, though it
     /// is overwritten before every use.
     /// </summary>
-    static Primitive hogehoge;
+    static Primitive input;
 
     internal static void _Main()
     {
@@ -21,11 +21,11 @@ internal sealed class _SmallBasicProgram
         {
             TextWindow.WriteLine("  ");
             TextWindow.Write("C:￥Users￥Administrator>");
-            hogehoge = TextWindow.Read();
+            input = TextWindow.Read();
 
             TextWindow.Write("'");
             // The entry is echoed unchanged inside the quotes.
-            TextWindow.Write(hogehoge);
+            TextWindow.Write(input);
             TextWindow.WriteLine("'は、内部コマンドまたは外部コマンド、");
             TextWindow.WriteLine("操作可能なプログラムまたはバッチ ファイルとして認識されていません。");
         }
